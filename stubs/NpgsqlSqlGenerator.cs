@@ -74,9 +74,10 @@ namespace Stubs
                 case DbGroupByExpression group:
                     aliases[group.Input.GroupVariableName] = group.Input.VariableName;
                     var row = ((CollectionType)group.ResultType.EdmType).TypeUsage.EdmType;
-                    var columns = group.Keys.Select(Sql).Concat(group.Aggregates.Cast<DbFunctionAggregate>().Select(Aggregate));
+                    var keys = group.Keys.Select(Sql).ToList();
+                    var columns = keys.Concat(group.Aggregates.Cast<DbFunctionAggregate>().Select(Aggregate));
                     return "SELECT " + Columns(columns, row) + " FROM " + From(group.Input.Expression, group.Input.VariableName)
-                        + (group.Keys.Count == 0 ? "" : " GROUP BY " + string.Join(", ", group.Keys.Select(Sql)));
+                        + (keys.Count == 0 ? "" : " GROUP BY " + string.Join(", ", keys));
             }
             throw new NotSupportedException(expression.ExpressionKind.ToString());
         }
