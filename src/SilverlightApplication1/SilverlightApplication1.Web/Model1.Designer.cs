@@ -164,7 +164,8 @@ namespace SilverlightApplication1.Web
             public ProductSubcategoryMetadata()
             {
             }
-        }}
+        }
+    }
 
     #endregion
 }
